@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Agilent.B1500.Instrumentation.Models.TalroBex.Primitives.ServiceInterface {
+
+    using Nls;
+    using Spa.Primitives.ServiceInterface;
+
+
+    /// <summary>
+    /// Range error for the wait-time monitor offset. It carries only min and max.
+    /// </summary>
+    [Serializable]
+    public class WaitTimeMonitorOffsetOutOfRangeException : ParameterValueOutOfRangeException {
+
+        public WaitTimeMonitorOffsetOutOfRangeException(double min, double max) : base(min, max) {
+        }
+
+
+        public WaitTimeMonitorOffsetOutOfRangeException(SerializationInfo info, StreamingContext context) : base(info, context) {
+        }
+    }
+}

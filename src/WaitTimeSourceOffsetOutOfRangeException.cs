@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Agilent.B1500.Instrumentation.Models.TalroBex.Primitives.ServiceInterface {
+
+    using Nls;
+    using Spa.Primitives.ServiceInterface;
+
+
+    /// <summary>
+    /// Range error for the wait-time source offset. It carries only min and max.
+    /// </summary>
+    [Serializable]
+    public class WaitTimeSourceOffsetOutOfRangeException : ParameterValueOutOfRangeException {
+
+        public WaitTimeSourceOffsetOutOfRangeException(double min, double max) : base(min, max) {
+        }
+
+
+        public WaitTimeSourceOffsetOutOfRangeException(SerializationInfo info, StreamingContext context) : base(info, context) {
+        }
+    }
+}
