@@ -44,9 +44,9 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Primitives.ServiceInterf
         {
             get
             {
-                // The name is "SPGU" with "=symbol" appended when a symbol is set. For example,
-                // symbol "a" gives "SPGU=a".
-                return "SPGU" + (symbol == null ? String.Empty : Qualify(symbol));
+                // The name is "WGFMU" with "=symbol" appended when a symbol is set. For example,
+                // symbol "a" gives "WGFMU=a".
+                return "WGFMU" + (symbol == null ? String.Empty : Qualify(symbol));
             }    
         }
         

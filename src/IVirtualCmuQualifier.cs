@@ -1,0 +1,9 @@
+namespace Agilent.B1500.Instrumentation.Models.TalroBex.Primitives.ServiceInterface
+{
+    /// <summary>
+    /// The unit kind that VirtualCmuQualifier stands for.
+    /// </summary>
+    public interface IVirtualCmuQualifier
+    {
+    }
+}
