@@ -49,7 +49,7 @@ namespace ServiceInterface.Tests
 
             Assert.Equal("The information saved in the EEPROM of the N1265A is abnormal.",
                 new AgN1265AEepromCrcException(null).Message);
-            Assert.Equal("The interlock is open (threshold 42 V).", new InterlockOpenException().Message);
+            Assert.Equal("The interlock is open (threshold 5 V).", new InterlockOpenException(5).Message);
             Assert.Equal("The variable number 9 is out of range (1 to 8).", new VariableNumberOutOfRangeException(1, 8, 9).Message);
             Assert.Equal("Wrong number of parameters: MM 1", new WrongNumberOfParametersException("MM 1").Message);
             Assert.Equal("UHVE diagnostics failed (code 3): relay", new UhveDiagFailedException(3, "relay").Message);

@@ -1,4 +1,3 @@
-using System;
 using System.Resources;
 
 namespace Agilent.B1500.Nls
@@ -7,7 +6,6 @@ namespace Agilent.B1500.Nls
     /// A message key and the values to fill into its text. The English texts are in
     /// NlsMessage.resx, one for each exception type, keyed by the type's full name.
     /// </summary>
-    [Serializable]
     public class NlsMessage
     {
         private static readonly ResourceManager texts = new ResourceManager(typeof(NlsMessage));
