@@ -95,7 +95,7 @@ namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
         /// </summary>
         protected void SetIName(string value)
         {
-            iName = ((value != null) && ((value = value.Trim()).Length > 0)) ? value : CreateName("I");
+            iName = TrimmedOrDefault(value, "I");
         }
 
         protected string GetVName()
@@ -105,7 +105,7 @@ namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
 
         protected void SetVName(string value)
         {
-            vName = ((value != null) && ((value = value.Trim()).Length > 0)) ? value : CreateName("V");
+            vName = TrimmedOrDefault(value, "V");
         }
 
         protected abstract string GetPrefix(SpaSmuQualifier qualifier);
@@ -118,6 +118,11 @@ namespace Agilent.B1500.Instrumentation.Models.Spa.Primitives.ServiceInterface
         protected override IResourceQualifier GetQualifier()
         {
             return qualifier;
+        }
+
+        private string TrimmedOrDefault(string value, string prefix)
+        {
+            return ((value != null) && ((value = value.Trim()).Length > 0)) ? value : CreateName(prefix);
         }
 
         private string CreateName(string prefix)
