@@ -242,7 +242,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Primitives.ServiceInterf
     }
 
     public SmuDescriptor(GnduQualifier qualifier) 
-      : this(0, qualifier) 
+      : this(GnduChannelNumber, qualifier) 
     { 
     }
 
