@@ -252,16 +252,16 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Primitives.ServiceInterf
             }
 
             // The mnemonic after ":". If it is empty, "SPGU3:" is read as virtual channel 3.
-            string resourceKey = value.Substring(i + 1);
+            string mnemonic = value.Substring(i + 1);
 
-            if (resourceKey.Length == 0) {
+            if (mnemonic.Length == 0) {
                 return CreateVirtual(number);
             }
 
-            foreach (var type in SpguDescriptor.qualifiers) {
+            foreach (var qualifier in SpguDescriptor.qualifiers) {
                 // Exact, case-sensitive match against the known mnemonics.
-                if (type.Mnemonic == resourceKey) {
-                    return new SpguDescriptor(number, type);
+                if (qualifier.Mnemonic == mnemonic) {
+                    return new SpguDescriptor(number, qualifier);
                 }
             }
 
