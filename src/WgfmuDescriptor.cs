@@ -103,14 +103,12 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Primitives.ServiceInterf
             if( src == null )
                 throw new ArgumentNullException();
 
-            WgfmuDescriptor dst = 
+            return
                 new WgfmuDescriptor(
                       0
                     , new VirtualWgfmuQualifier(symbol)
                 )
                 ;
-
-            return dst;
         }
         
         /// <summary>
@@ -339,19 +337,18 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Primitives.ServiceInterf
                 throw new ArgumentException(value);
             }
             
-            // GETTING NAME
+            // GETTING MNEMONIC
 
-            string name = value.Substring(index + 1);
+            string mnemonic = value.Substring(index + 1);
 
             // VIRTUAL NUMBERED
 
-            if( name.Length == 0 )
-                // NUMERED VIRTUAL
+            if( mnemonic.Length == 0 )
                 return CreateVirtual(number);
 
             // NUMBERED
             foreach( WgfmuQualifier q in qualifiers )
-                if( q.Mnemonic == name )
+                if( q.Mnemonic == mnemonic )
                     return new WgfmuDescriptor( number, q );
 
             // A non-empty suffix that is not a known mnemonic is rejected. For example,
